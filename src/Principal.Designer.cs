@@ -94,6 +94,7 @@ namespace RMR_2012 {
             this.Label25 = new System.Windows.Forms.Label();
             this.Label26 = new System.Windows.Forms.Label();
             this.Terminar = new System.Windows.Forms.Button();
+            this.Info_word = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.txt_romana = new System.Windows.Forms.TextBox();
             this.txt_bieniawski = new System.Windows.Forms.TextBox();
@@ -1045,6 +1046,20 @@ namespace RMR_2012 {
             this.Terminar.UseVisualStyleBackColor = false;
             this.Terminar.Click += new System.EventHandler(this.TerminarClick);
             // 
+            // Info_word
+            // 
+            this.Info_word.BackColor = System.Drawing.SystemColors.Control;
+            this.Info_word.Cursor = System.Windows.Forms.Cursors.Default;
+            this.Info_word.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.Info_word.Location = new System.Drawing.Point(576, 553);
+            this.Info_word.Name = "Info_word";
+            this.Info_word.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.Info_word.Size = new System.Drawing.Size(81, 33);
+            this.Info_word.TabIndex = 71;
+            this.Info_word.Text = "Word";
+            this.Info_word.UseVisualStyleBackColor = false;
+            this.Info_word.Click += new System.EventHandler(this.Info_wordClick);
+            // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.txt_romana);
@@ -1114,6 +1129,7 @@ namespace RMR_2012 {
             this.ClientSize = new System.Drawing.Size(1029, 606);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.Terminar);
+            this.Controls.Add(this.Info_word);
             this.Controls.Add(this.Frame6);
             this.Controls.Add(this.Frame7);
             this.Controls.Add(this.Frame5);
@@ -1156,6 +1172,7 @@ namespace RMR_2012 {
 		public System.Windows.Forms.Label label6;
 		public System.Windows.Forms.TextBox txt_E;
 		public System.Windows.Forms.Button Terminar;
+		public System.Windows.Forms.Button Info_word;
 		public System.Windows.Forms.Label Label26;
 		public System.Windows.Forms.Label Label25;
 		public System.Windows.Forms.Label Label21;

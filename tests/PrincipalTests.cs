@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -184,6 +185,23 @@ namespace RMR_2012
 				form.ShowDialog();
 				Assert.False(form.Visible);
 			}
+		}
+
+		[Fact]
+		public void WordButtonTypesBothParagraphsThroughTheStandIn()
+		{
+			var output = new StringWriter();
+			var console = Console.Out;
+			Console.SetOut(output);
+			try {
+				using (var form = Shown()) {
+					form.Info_word.PerformClick();
+				}
+			} finally {
+				Console.SetOut(console);
+			}
+			Assert.Equal("Hello Word  | Calibri 11 | wdAlignParagraphLeft" + Environment.NewLine +
+				"Hola Mundo | Arial 19 | wdAlignParagraphCenter" + Environment.NewLine, output.ToString());
 		}
 	}
 }
