@@ -64,14 +64,8 @@ namespace Microsoft.Office.Interop.Word
 		float fontSize;
 		WdParagraphAlignment alignment;
 
-		public Selection()
-		{
-			Font = new Font();
-			ParagraphFormat = new ParagraphFormat();
-		}
-
-		public Font Font { get; private set; }
-		public ParagraphFormat ParagraphFormat { get; private set; }
+		public readonly Font Font = new Font();
+		public readonly ParagraphFormat ParagraphFormat = new ParagraphFormat();
 
 		public void TypeText(string text)
 		{

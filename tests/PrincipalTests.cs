@@ -74,10 +74,10 @@ namespace RMR_2012
 				form.relacion.Checked = true;
 				Assert.Equal(new[] { false, false, true }, new[] { form.eg.Enabled, form.cau.Enabled, form.pres.Enabled });
 				Assert.Equal("15", form.v5.Text);
+				form.eg.SelectedIndex = 4;
 				form.pres.SelectedIndex = 1;
 				Assert.Equal("10", form.v5.Text);
 
-				form.eg.SelectedIndex = 4;
 				form.estgen.Checked = true;
 				Assert.Equal(new[] { true, false, false }, new[] { form.eg.Enabled, form.cau.Enabled, form.pres.Enabled });
 				Assert.Equal("0", form.v5.Text);
