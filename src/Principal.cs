@@ -548,16 +548,16 @@ namespace RMR_2012
 			// Invariant culture keeps the dot as decimal separator whatever the machine's regional
 			// settings.
 			txt_E.Text = E_GPa.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
-			// Support advice by total: above 60, 40-60, 21-39, and 20 or less. The two text boxes
+			// Support advice by total: above 60, 41-60, 21-40, and 20 or less. The two text boxes
 			// are written together so they always describe the same band.
 			if (v4 > 60) {
 				txt_bieniawski.Text = "Bulones locales en Bóveda L=3 m espaciados 2 m" + Environment.NewLine + "Mallazo ocasional " + Environment.NewLine + "Gunitado 5 cm en Bóveda";
 				txt_romana.Text = "Bulones L= 3m espaciados 1,5 a 2m" + Environment.NewLine +
 					"Gunitado 6-10 cm con fibras metálicas en dos capas ";
-			} else if ((v4 >= 40) & (v4 <= 60)) {
+			} else if ((v4 >= 41) & (v4 <= 60)) {
 				txt_bieniawski.Text = "Bulones sistemáticos en bóveda y hastiales" + Environment.NewLine + "L=4 m espaciado 1,5 a 2m" + Environment.NewLine + "Mallazo en bóveda, gunitado 5-10 cm" + Environment.NewLine + "Gunitado 3 cm en Hastiales";
 				txt_romana.Text = "Bulones L= 4 m, espaciado 1-1,5 m" + Environment.NewLine + "Gunitado 15-20 con fibras metálicas en 2-3 capas una de ellas de sellado" + Environment.NewLine + "Cerchas THN 21 a 1,5 m";
-			} else if ((v4 > 20) & (v4 <= 39)) {
+			} else if ((v4 > 20) & (v4 <= 40)) {
 				txt_bieniawski.Text = "Bulones sistemáticos en bóveda y Hastiales" + Environment.NewLine + "Longitud Bulones 4-5 m espaciado 1-1,5 m" + Environment.NewLine + "Mallazo en bóveda y Hastiales" + Environment.NewLine + "Gunitado 10-15 cm en bóveda y 10 cm en Hastiales";
 				txt_romana.Text = "Bulones L=4,5 a 5 m espaciado 0,8 a 1 m" + Environment.NewLine + "Gunitado 24-30 con mallazo sencillo-doble" + Environment.NewLine + "Cerchas HEB 160 a 0,75-1 m" + Environment.NewLine + "Eventualmente Bernold y/o paráguas previo si RMR<30";
 			} else if (v4 <= 20) {

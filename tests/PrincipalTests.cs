@@ -152,8 +152,8 @@ namespace RMR_2012
 				foreach (var row in new[] {
 					Tuple.Create(61, "Bulones locales", "Bulones L= 3m"),
 					Tuple.Create(60, "Bulones sistemáticos en bóveda y hastiales", "Bulones L= 4 m"),
-					Tuple.Create(40, "Bulones sistemáticos en bóveda y hastiales", "Bulones L= 4 m"),
-					Tuple.Create(39, "Bulones sistemáticos en bóveda y Hastiales", "Bulones L=4,5"),
+					Tuple.Create(41, "Bulones sistemáticos en bóveda y hastiales", "Bulones L= 4 m"),
+					Tuple.Create(40, "Bulones sistemáticos en bóveda y Hastiales", "Bulones L=4,5"),
 					Tuple.Create(21, "Bulones sistemáticos en bóveda y Hastiales", "Bulones L=4,5"),
 					Tuple.Create(20, "Bulones sistemáticos en toda la sección", "Gunitado 30-40 cm") }) {
 					SetTotal(form, row.Item1);
