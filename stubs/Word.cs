@@ -1,8 +1,8 @@
 // Stand-in for Microsoft Word's interop assembly (Microsoft.Office.Interop.Word). Word is a host
 // program that does not run here and no package of its interop assembly is served, so this holds
-// only what Principal.Info_wordClick calls. Typed text goes into the current paragraph with the font
-// and alignment in force when it was typed; TypeParagraph ends the paragraph and writes it to
-// standard output as one line, so a run shows what the document holds.
+// only what Principal.Info_wordClick calls. Typed text goes into the current paragraph; TypeParagraph
+// ends it and writes it to standard output as one line with the font and alignment then in force,
+// so a run shows what the document holds.
 using System;
 using System.Text;
 
@@ -60,9 +60,6 @@ namespace Microsoft.Office.Interop.Word
 	public class Selection
 	{
 		readonly StringBuilder text = new StringBuilder();
-		string fontName;
-		float fontSize;
-		WdParagraphAlignment alignment;
 
 		public readonly Font Font = new Font();
 		public readonly ParagraphFormat ParagraphFormat = new ParagraphFormat();
@@ -70,14 +67,11 @@ namespace Microsoft.Office.Interop.Word
 		public void TypeText(string text)
 		{
 			this.text.Append(text);
-			fontName = Font.Name;
-			fontSize = Font.Size;
-			alignment = ParagraphFormat.Alignment;
 		}
 
 		public void TypeParagraph()
 		{
-			Console.WriteLine("{0} | {1} {2} | {3}", text, fontName, fontSize, alignment);
+			Console.WriteLine("{0} | {1} {2} | {3}", text, Font.Name, Font.Size, ParagraphFormat.Alignment);
 			text.Clear();
 		}
 	}
