@@ -23,81 +23,81 @@ namespace RMR_2012
 		/// </summary>
 		void PrincipalLoad(object sender, EventArgs e)
 		{
-			rcs.Items.Add((object) ">2.500 Kg/cm2");
-			rcs.Items.Add((object) "1.000 a 2.500 Kg/cm2");
-			rcs.Items.Add((object) "500 a 1.000 Kg/cm2");
-			rcs.Items.Add((object) "250 a 500 Kg/cm2");
-			rcs.Items.Add((object) "50 a 250 Kg/cm2");
-			rcs.Items.Add((object) "10 a 50 Kg/cm2");
-			rcs.Items.Add((object) "< 10 Kg/cm2");
+			rcs.Items.Add(">2.500 Kg/cm2");
+			rcs.Items.Add("1.000 a 2.500 Kg/cm2");
+			rcs.Items.Add("500 a 1.000 Kg/cm2");
+			rcs.Items.Add("250 a 500 Kg/cm2");
+			rcs.Items.Add("50 a 250 Kg/cm2");
+			rcs.Items.Add("10 a 50 Kg/cm2");
+			rcs.Items.Add("< 10 Kg/cm2");
 			rcs.SelectedIndex = 0;
-			rqd.Items.Add((object) "90 a 100 %");
-			rqd.Items.Add((object) "75 a 90 %");
-			rqd.Items.Add((object) "50 a 75 %");
-			rqd.Items.Add((object) "25 a 50 %");
-			rqd.Items.Add((object) "< 25 %");
+			rqd.Items.Add("90 a 100 %");
+			rqd.Items.Add("75 a 90 %");
+			rqd.Items.Add("50 a 75 %");
+			rqd.Items.Add("25 a 50 %");
+			rqd.Items.Add("< 25 %");
 			rqd.SelectedIndex = 0;
-			sep.Items.Add((object) " >2 m");
-			sep.Items.Add((object) " 0,60 a 2 m");
-			sep.Items.Add((object) " 0,20 a 0,60 m");
-			sep.Items.Add((object) " 0,06 a 0,20 m");
-			sep.Items.Add((object) " < 0,06 m ");
+			sep.Items.Add(" >2 m");
+			sep.Items.Add(" 0,60 a 2 m");
+			sep.Items.Add(" 0,20 a 0,60 m");
+			sep.Items.Add(" 0,06 a 0,20 m");
+			sep.Items.Add(" < 0,06 m ");
 			sep.SelectedIndex = 0;
-			cont.Items.Add((object) "< 1 m");
-			cont.Items.Add((object) "1 a 3 m");
-			cont.Items.Add((object) "3 a 10 m");
-			cont.Items.Add((object) "10 a 20 m");
-			cont.Items.Add((object) "> 20 m");
+			cont.Items.Add("< 1 m");
+			cont.Items.Add("1 a 3 m");
+			cont.Items.Add("3 a 10 m");
+			cont.Items.Add("10 a 20 m");
+			cont.Items.Add("> 20 m");
 			cont.SelectedIndex = 0;
-			rug.Items.Add((object) "Muy rugosa");
-			rug.Items.Add((object) "Rugosa");
-			rug.Items.Add((object) "Ligeramente rugosa");
-			rug.Items.Add((object) "Ondulada");
-			rug.Items.Add((object) "Suave");
+			rug.Items.Add("Muy rugosa");
+			rug.Items.Add("Rugosa");
+			rug.Items.Add("Ligeramente rugosa");
+			rug.Items.Add("Ondulada");
+			rug.Items.Add("Suave");
 			rug.SelectedIndex = 0;
-			rell.Items.Add((object) "Ninguno");
-			rell.Items.Add((object) "Relleno duro < 5mm");
-			rell.Items.Add((object) "Relleno duro > 5mm");
-			rell.Items.Add((object) "Relleno blando < 5mm");
-			rell.Items.Add((object) "Relleno blando > 5mm");
+			rell.Items.Add("Ninguno");
+			rell.Items.Add("Relleno duro < 5mm");
+			rell.Items.Add("Relleno duro > 5mm");
+			rell.Items.Add("Relleno blando < 5mm");
+			rell.Items.Add("Relleno blando > 5mm");
 			rell.SelectedIndex = 0;
-			mete.Items.Add((object) "Grado I");
-			mete.Items.Add((object) "Grado II");
-			mete.Items.Add((object) "Grado III");
-			mete.Items.Add((object) "Grado IV");
-			mete.Items.Add((object) "Grado V");
+			mete.Items.Add("Grado I");
+			mete.Items.Add("Grado II");
+			mete.Items.Add("Grado III");
+			mete.Items.Add("Grado IV");
+			mete.Items.Add("Grado V");
 			mete.SelectedIndex = 0;
-			aber.Items.Add((object) "Nada");
-			aber.Items.Add((object) "<0,1 mm");
-			aber.Items.Add((object) "entre 0,1 a 1 mm");
-			aber.Items.Add((object) "entre 1 a 5 mm");
-			aber.Items.Add((object) "> 5 mm");
+			aber.Items.Add("Nada");
+			aber.Items.Add("<0,1 mm");
+			aber.Items.Add("entre 0,1 a 1 mm");
+			aber.Items.Add("entre 1 a 5 mm");
+			aber.Items.Add("> 5 mm");
 			aber.SelectedIndex = 0;
-			cau.Items.Add((object) "Nulo");
-			cau.Items.Add((object) " < 10 litros/minuto");
-			cau.Items.Add((object) " 10 a 25 litros/minuto");
-			cau.Items.Add((object) " 25 a 125 litros/minuto");
-			cau.Items.Add((object) " > 125 litros/minuto");
+			cau.Items.Add("Nulo");
+			cau.Items.Add(" < 10 litros/minuto");
+			cau.Items.Add(" 10 a 25 litros/minuto");
+			cau.Items.Add(" 25 a 125 litros/minuto");
+			cau.Items.Add(" > 125 litros/minuto");
 			cau.SelectedIndex = 0;
-			eg.Items.Add((object) "Seco");
-			eg.Items.Add((object) "ligeramente húmedo");
-			eg.Items.Add((object) "Húmedo");
-			eg.Items.Add((object) "Goteando");
-			eg.Items.Add((object) "Fluyendo");
+			eg.Items.Add("Seco");
+			eg.Items.Add("ligeramente húmedo");
+			eg.Items.Add("Húmedo");
+			eg.Items.Add("Goteando");
+			eg.Items.Add("Fluyendo");
 			eg.SelectedIndex = 0;
-			pres.Items.Add((object) "0");
-			pres.Items.Add((object) "0,0 a 0,1");
-			pres.Items.Add((object) "0,1 a 0,2");
-			pres.Items.Add((object) "0,2 a 0,5");
-			pres.Items.Add((object) "> 0,5");
+			pres.Items.Add("0");
+			pres.Items.Add("0,0 a 0,1");
+			pres.Items.Add("0,1 a 0,2");
+			pres.Items.Add("0,2 a 0,5");
+			pres.Items.Add("> 0,5");
 			pres.SelectedIndex = 0;
-			corr.Items.Add((object) "Excavación con buzamiento 45-90º");
-			corr.Items.Add((object) "Excavación con buzamiento 20-45º");
-			corr.Items.Add((object) "Excavación contra buzamiento 45-90º");
-			corr.Items.Add((object) "Excavación contra buzamiento 20-45º");
+			corr.Items.Add("Excavación con buzamiento 45-90º");
+			corr.Items.Add("Excavación con buzamiento 20-45º");
+			corr.Items.Add("Excavación contra buzamiento 45-90º");
+			corr.Items.Add("Excavación contra buzamiento 20-45º");
 			corr.SelectedIndex = 0;
-			corr2.Items.Add((object) " Buzamiento 45-90º");
-			corr2.Items.Add((object) " Buzamiento 20-45º");
+			corr2.Items.Add(" Buzamiento 45-90º");
+			corr2.Items.Add(" Buzamiento 20-45º");
 			corr2.SelectedIndex = 0;
 			// Checking estgen runs EstgenCheckedChanged, which enables eg and writes v5 from it.
 			estgen.Checked = true;
@@ -572,15 +572,15 @@ namespace RMR_2012
 			// Quality bands are 81-100, 61-80, 41-60, 21-40, and 20 or less, so 61 gives "Buena".
 			// A negative total falls into the last band. A value above 100 matches no branch and
 			// keeps the previous text.
-			if ((double) salida <= 100 & (double) salida >= 81) {
+			if (salida <= 100 & salida >= 81) {
 				calidad.Text = "Muy Buena";
-			} else if ((double) salida <= 80 & (double) salida >= 61) {
+			} else if (salida <= 80 & salida >= 61) {
 				calidad.Text = "Buena";
-			} else if ((double) salida <= 60 & (double) salida >= 41) {
+			} else if (salida <= 60 & salida >= 41) {
 				calidad.Text = "Media";
-			} else if ((double) salida <= 40 & (double) salida >= 21) {
+			} else if (salida <= 40 & salida >= 21) {
 				calidad.Text = "Mala";
-			} else if ((double) salida <= 20) {
+			} else if (salida <= 20) {
 				calidad.Text = "Muy Mala";
 			}
 		}
@@ -590,15 +590,15 @@ namespace RMR_2012
 			int.TryParse(this.salida.Text, out salida);
 			// Uses the same bands as clasificacion, so 61 gives class II. Both must change
 			// together to stay consistent.
-			if ((double) salida <= 100 & (double) salida >= 81) {
+			if (salida <= 100 & salida >= 81) {
 				clase.Text = "I";
-			} else if ((double) salida <= 80 & (double) salida >= 61) {
+			} else if (salida <= 80 & salida >= 61) {
 				clase.Text = "II";
-			} else if ((double) salida <= 60 & (double) salida >= 41) {
+			} else if (salida <= 60 & salida >= 41) {
 				clase.Text = "III";
-			} else if ((double) salida <= 40 & (double) salida >= 21) {
+			} else if (salida <= 40 & salida >= 21) {
 				clase.Text = "IV";
-			} else if ((double) salida <= 20) {
+			} else if (salida <= 20) {
 				clase.Text = "V";
 			}
 		}
