@@ -524,11 +524,10 @@ namespace RMR_2012
 			int.TryParse(this.v5.Text, out v5);
 			int v6;
 			int.TryParse(this.v6.Text, out v6);
-			int v4 = 0;
 			// The ratings are 15 + 20 + 20 + five joint terms of 6 each + 15 + orientation, which
 			// is 0 or less. The sum is therefore at most 100. It can go negative, for example
 			// 0+0+5+0+0+0+0+0+0-12 = -7.
-			v4 = v1 + v2 + v3 + v41 + v42 + v43 + v44 + v45 + v5 + v6;
+			int v4 = v1 + v2 + v3 + v41 + v42 + v43 + v44 + v45 + v5 + v6;
 			// GSI is the total minus 5, so a total of 70 gives 65.
 			int GSI_SRM = v4 - 5;
 			double E_GPa;
@@ -547,7 +546,7 @@ namespace RMR_2012
 			gsi_t.Text = GSI_SRM.ToString();
 			// Invariant culture keeps the dot as decimal separator whatever the machine's regional
 			// settings.
-			txt_E.Text = E_GPa.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+			txt_E.Text = E_GPa.ToString("0.00", CultureInfo.InvariantCulture);
 			// Support advice by total: above 60, 41-60, 21-40, and 20 or less. The two text boxes
 			// are written together so they always describe the same band.
 			if (v4 > 60) {
