@@ -656,26 +656,26 @@ namespace RMR_2012
 		/// </summary>
 		void Info_wordClick(object sender, EventArgs e)
 		{
-			Microsoft.Office.Interop.Word.Application NewWordDoc;
+			Microsoft.Office.Interop.Word.Application wordApp;
 			Microsoft.Office.Interop.Word.Document doc;
 			object missing = System.Reflection.Missing.Value;
 
-			NewWordDoc = new Microsoft.Office.Interop.Word.ApplicationClass();
-			NewWordDoc.Visible = true;
+			wordApp = new Microsoft.Office.Interop.Word.ApplicationClass();
+			wordApp.Visible = true;
 
-			doc = NewWordDoc.Documents.Add(ref missing, ref missing, ref missing, ref missing);
+			doc = wordApp.Documents.Add(ref missing, ref missing, ref missing, ref missing);
 			doc.Activate();
 
-			NewWordDoc.Selection.TypeText("Hello Word ");
-			NewWordDoc.Selection.TypeParagraph(); // Add paragraph
+			wordApp.Selection.TypeText("Hello Word ");
+			wordApp.Selection.TypeParagraph(); // Add paragraph
 
 			// These font and alignment settings apply only to text typed after this point, so just
 			// the second paragraph is Arial 19 and centred.
-			NewWordDoc.Selection.Font.Name = "Arial";
-			NewWordDoc.Selection.Font.Size = 19;
-			NewWordDoc.Selection.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
-			NewWordDoc.Selection.TypeText("Hola Mundo");
-			NewWordDoc.Selection.TypeParagraph();
+			wordApp.Selection.Font.Name = "Arial";
+			wordApp.Selection.Font.Size = 19;
+			wordApp.Selection.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
+			wordApp.Selection.TypeText("Hola Mundo");
+			wordApp.Selection.TypeParagraph();
 		}
 
 		void Label9Click(object sender, EventArgs e)
